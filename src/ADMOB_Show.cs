@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class ADMOB_Show : MonoBehaviour 
+{
+
+	void Awake () 
+	{
+		// Shows the banner on wake for this scene.
+		AndroidAdMobController.ShowAd();
+	}
+}
